@@ -78,6 +78,10 @@ namespace EnhancedRichTextBox
         {
             try
             {
+                foreach (string mnemonic in Enum.GetNames(typeof(Mnemonics)))
+                {
+                    CheckKeyword(mnemonic, Color.Blue, 0);
+                }
                 showLineNo();
             }
             catch (Exception ex)
@@ -91,7 +95,6 @@ namespace EnhancedRichTextBox
             try
             {
                 rtbEnhanced.Copy();
-                rtbEnhanced.Paste();
             }
             catch (Exception ex)
             {
@@ -1015,10 +1018,10 @@ namespace EnhancedRichTextBox
         }
 
         /// <summary>
-        /// Returns the zero-based line indexes from the line holding the selection start up to, but
-        /// not including, the line holding the selection end. A selection that starts and ends on
-        /// the same line gives an empty list. On failure the list holds whatever was added before
-        /// the exception.
+        /// Returns the zero-based line indexes from the line holding the selection start through the
+        /// line holding the last selected character, so every line with a selected character is in
+        /// it; an empty selection gives the caret's line. On failure the list holds whatever was
+        /// added before the exception.
         /// </summary>
         private List<int> getSelectedLines(RichTextBox RTB)
         {
@@ -1026,12 +1029,13 @@ namespace EnhancedRichTextBox
             try
             {
                 int first = RTB.SelectionStart;
-                // This is the index just past the selection. For a selection that ends at a line
-                // break, it falls on the start of the next line.
-                int last = RTB.SelectionLength + first;
+                // This is the index of the last selected character, or the caret for an empty
+                // selection. A selection that ends just after a line break stops on that line.
+                // SelectedText is used because Mono counts line breaks twice in SelectionLength.
+                int last = first + Math.Max(RTB.SelectedText.Length - 1, 0);
                 int firstLine = RTB.GetLineFromCharIndex(first);
                 int lastLine = RTB.GetLineFromCharIndex(last);
-                for (int i = firstLine; i < lastLine; i++)
+                for (int i = firstLine; i <= lastLine; i++)
                 {
                     result.Add(i);
                 }
@@ -1203,7 +1207,7 @@ namespace EnhancedRichTextBox
             cmp,
             cpx,
             cpy,
-            cec,
+            dec,
             dex,
             dey,
             eor,
@@ -1242,11 +1246,13 @@ namespace EnhancedRichTextBox
         }
 
         /// <summary>
-        /// Every handler in this control reports errors only through this method, so whatever it
-        /// does decides whether failures are seen at all.
+        /// Every handler in this control reports errors only through this method. It appends one
+        /// line, the current time and the message, to EnhancedRichTextBox.log in the running
+        /// program's folder (Application.StartupPath).
         /// </summary>
         private void SaveToLog(string message)
         {
+            System.IO.File.AppendAllText(System.IO.Path.Combine(Application.StartupPath, "EnhancedRichTextBox.log"), DateTime.Now + " " + message + Environment.NewLine);
         }
 
     }
