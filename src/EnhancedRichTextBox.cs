@@ -80,7 +80,7 @@ namespace EnhancedRichTextBox
             {
                 foreach (string mnemonic in Enum.GetNames(typeof(Mnemonics)))
                 {
-                    CheckKeyword(mnemonic, Color.Blue, 0);
+                    this.CheckKeyword(mnemonic, Color.Blue, 0);
                 }
                 showLineNo();
             }
