@@ -943,8 +943,7 @@ namespace EnhancedRichTextBox
                 // ones are drawn directly onto it.
                 this.pnlLineNumbers.Refresh();
 
-                System.Drawing.Point point = new System.Drawing.Point(1, 1);
-                point = this.rtbEnhanced.Location;
+                System.Drawing.Point point = this.rtbEnhanced.Location;
 
                 // The character nearest the top edge of the editor gives the first visible line
                 // and its pixel position.
@@ -967,7 +966,6 @@ namespace EnhancedRichTextBox
 
                 SolidBrush brush = new SolidBrush(Color.Green);
 
-                Rectangle rect = this.pnlLineNumbers.ClientRectangle;
                 brush.Color = this.pnlLineNumbers.BackColor;
                 // Paints over the whole panel with its back color before drawing the numbers in
                 // black.
