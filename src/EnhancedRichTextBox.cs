@@ -1103,7 +1103,6 @@ namespace EnhancedRichTextBox
             try
             {
                 int selstart = RTB.SelectionStart;
-                int sellength = RTB.SelectionLength;
                 RTB.SelectionStart = RTB.GetFirstCharIndexFromLine(line);
                 RTB.SelectionLength = length;
                 RTB.Cut();
@@ -1126,7 +1125,6 @@ namespace EnhancedRichTextBox
             try
             {
                 int selstart = RTB.SelectionStart;
-                int sellength = RTB.SelectionLength;
                 RTB.SelectionStart = RTB.GetFirstCharIndexFromLine(line);
                 RTB.SelectionLength = token.Length;
                 // The comparison is case-sensitive and ordinal. Leading whitespace before the
